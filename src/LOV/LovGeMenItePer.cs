@@ -3,8 +3,7 @@
 namespace SoldeLor.Shared.LOV
 {
     /// <summary>
-    /// Menu item joined with the profile and a hierarchy value; the file name does not match this
-    /// class name.
+    /// Menu item joined with the profile and a hierarchy value.
     /// </summary>
     public class LovGeMenItePer
     {
